@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using TMPro;
 
 namespace Unity.VisualScripting.Generated.Aot {
-    [UnityEngine.Scripting.PreserveAttribute]
     public partial class AotStubs {
 
         /// <summary>

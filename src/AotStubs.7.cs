@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// file calls them.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps the truth test that a visual script uses when it checks whether a MarkerTrack
