@@ -20,7 +20,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// The variable is typed UnityEngine.Object, so the cast binds to the bool conversion
 			// operator declared on UnityEngine.Object. The null value does not matter because the
 			// line never runs; only the referenced operator and types count.
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			// Naming the closed generic StaticFunctionInvoker<UnityEngine.Object, bool> makes the
 			// ahead-of-time compiler generate that instantiation. Graph nodes that test an object
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			// The operands' static type is UnityEngine.Object, so == binds to UnityEngine.Object's
 			// overloaded operator, not to reference equality on object.
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			// StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> is the closed
 			// generic that binary comparison nodes use. Naming it here makes the ahead-of-time
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
 			// != binds to UnityEngine.Object's operator for the same static-type reason as ==.
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -95,7 +95,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call TMPro.TMP_SelectionCaret.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SelectionCaret.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SelectionCaret.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -152,7 +152,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call TMPro.TMP_Settings.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -171,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_Settings.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -190,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_Settings.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call TMPro.TMP_SpriteAnimator.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -227,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SpriteAnimator.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SpriteAnimator.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -264,7 +264,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call TMPro.TMP_SpriteAsset.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -283,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SpriteAsset.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SpriteAsset.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call TMPro.TMP_StyleSheet.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -339,7 +339,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_StyleSheet.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_StyleSheet.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call TMPro.TMP_SubMesh.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SubMesh.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -414,7 +414,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SubMesh.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -432,7 +432,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call TMPro.TMP_SubMeshUI.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SubMeshUI.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -470,7 +470,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_SubMeshUI.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -488,7 +488,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call TMPro.TMP_Text.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -507,7 +507,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_Text.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call TMPro.TMP_Text.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -545,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.ActivationTrack.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -564,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.ActivationTrack.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.ActivationTrack.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -601,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.AnimationPlayableAsset.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -620,7 +620,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.AnimationPlayableAsset.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -639,7 +639,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.AnimationPlayableAsset.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -657,7 +657,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.AnimationTrack.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -676,7 +676,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.AnimationTrack.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -695,7 +695,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.AnimationTrack.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -713,7 +713,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.TimelineAsset.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -732,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.TimelineAsset.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -751,7 +751,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.TimelineAsset.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -769,7 +769,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.TrackAsset.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -788,7 +788,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.TrackAsset.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -807,7 +807,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.TrackAsset.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -825,7 +825,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.AudioPlayableAsset.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -844,7 +844,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.AudioPlayableAsset.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -863,7 +863,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.AudioPlayableAsset.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -881,7 +881,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.AudioTrack.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -900,7 +900,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.AudioTrack.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -919,7 +919,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.AudioTrack.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -937,7 +937,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.ControlPlayableAsset.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -956,7 +956,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.ControlPlayableAsset.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -975,7 +975,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.ControlPlayableAsset.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -993,7 +993,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.ControlTrack.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -1012,7 +1012,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.ControlTrack.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -1031,7 +1031,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.ControlTrack.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -1049,7 +1049,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			//call UnityEngine.Timeline.Marker.op_Implicit
 			UnityEngine.Object value = null;
-			bool __returnValue = (bool)value;
+			bool result = (bool)value;
 
 			var invoker = new StaticFunctionInvoker((MethodInfo)null);
 			invoker.Invoke(null, value);
@@ -1068,7 +1068,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.Marker.op_Equality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left == right;
+			bool result = left == right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);
@@ -1088,7 +1088,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			//call UnityEngine.Timeline.Marker.op_Inequality
 			UnityEngine.Object left = null;
 			UnityEngine.Object right = null;
-			bool __returnValue = left != right;
+			bool result = left != right;
 
 			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
 			invoker.Invoke(null, left, right);

@@ -18,7 +18,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // A bare cast is not a valid C# statement, so the result goes into a local. The cast
             // binds to UnityEngine.Object's implicit bool conversion, which yields false for null
             // and for destroyed objects.
-            var r0 = (bool)value;
+            var result = (bool)value;
             // Building the invoker with these exact type arguments puts the closed generic
             // StaticFunctionInvoker<UnityEngine.Object, bool> into code. An ahead-of-time build
             // needs that, because a generic type reached only through reflection at runtime would
@@ -39,7 +39,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // A bare comparison cannot stand as a statement, so the result goes into a local. With
             // both sides typed UnityEngine.Object, this binds to Unity's overloaded equality
             // rather than reference equality, so a destroyed object compares equal to null.
-            var r0 = left == right;
+            var result = left == right;
             // Equality and inequality use the same two-argument invoker type, so each stub names
             // the same closed generic. Naming it more than once does no harm.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
@@ -53,7 +53,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             // Inequality is its own operator method, so it needs its own stub even though its
             // result is the negation of equality.
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             // As with Graphic, the comparison is typed on UnityEngine.Object, so a destroyed
             // component equals null here as well.
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -100,7 +100,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_Image_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -120,7 +120,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -133,7 +133,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_InputField_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -143,7 +143,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -166,7 +166,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -176,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -186,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_CanvasScaler_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -218,7 +218,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -230,7 +230,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -240,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -294,7 +294,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -304,7 +304,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -314,7 +314,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -327,7 +327,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_LayoutElement_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -369,7 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -379,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_LayoutGroup_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -402,7 +402,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -412,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -444,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -456,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_Mask_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -476,7 +476,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -499,7 +499,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -509,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_RawImage_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -541,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -553,7 +553,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -563,7 +563,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -595,7 +595,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -605,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -617,7 +617,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve] public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
             UnityEngine.Object value = null;
-            var r0 = (bool)value;
+            var result = (bool)value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker.Invoke(null, value);
             invoker.Invoke(null);
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left == right;
+            var result = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
@@ -637,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object left = null;
             UnityEngine.Object right = null;
-            var r0 = left != right;
+            var result = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
