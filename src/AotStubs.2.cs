@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Reflection;
 using UnityEngine.Scripting;
 using UnityEngine.Profiling;
 using Unity.VisualScripting.FullSerializer;
@@ -37,7 +36,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // instantiation at runtime, so a graph that needs it would fail without this
             // reference. Only the constructed type matters here, so no method is looked up and the
             // MethodInfo argument is a null literal.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             // This call passes both operands, so the argument-taking Invoke path of this
             // instantiation is referenced.
             invoker.Invoke(null, left, right);
@@ -61,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The two type arguments, one operand and a Boolean result, match a one-argument
             // function. This is a different instantiation from the two-operand comparisons, so it
             // needs its own reference.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             // Passing the single operand references the one-argument Invoke path for this
             // instantiation.
             invoker.Invoke(null, operand);
@@ -83,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The type arguments match those in the inequality stubs, so this is the same closed
             // type. The instantiation depends only on its type arguments, not on which operator
             // the stub is named for.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -97,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // compared with null here yields false.
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -115,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // how the compiler sees a reference to op_Implicit.
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -129,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
             
             // Each stub stands on its own. Removing one component's stubs leaves the instantiation
             // in place as long as another stub with the same type arguments remains.
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -141,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -152,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -164,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -176,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -191,7 +190,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -203,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -215,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -228,7 +227,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // named, so a null operand gives false here too.
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -240,7 +239,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -252,7 +251,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -263,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -275,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -287,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -302,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -314,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -326,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -337,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -351,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // the static type of both operands.
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -363,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -374,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -386,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -398,7 +397,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -413,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -425,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -437,7 +436,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -452,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -464,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -476,7 +475,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -487,7 +486,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -499,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -511,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -522,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -534,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -546,7 +545,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -557,7 +556,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -569,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -581,7 +580,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -592,7 +591,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -604,7 +603,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -616,7 +615,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -627,7 +626,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -639,7 +638,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -651,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -662,7 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -674,7 +673,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -686,7 +685,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -701,7 +700,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -713,7 +712,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -725,7 +724,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -736,7 +735,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }
@@ -748,7 +747,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left == right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -760,7 +759,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object right = null;
             Boolean result = left != right;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
@@ -775,7 +774,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object operand = null;
             Boolean result = (Boolean)operand;
             
-            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(((MethodInfo)null));
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             invoker.Invoke(null, operand);
             invoker.Invoke(null);
         }

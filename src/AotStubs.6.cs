@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 using StaticFunctionInvoker = Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>;
 using StaticFunctionInvoker_2 = Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>;
@@ -26,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// ahead-of-time compiler generate that instantiation. Graph nodes that test an object
 			// for truth through the fast invoker need it to exist at run time. The null MethodInfo
 			// is enough because construction is never reached.
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			// Calling the one-argument Invoke on the closed type keeps that member's generated
 			// code as well as the type itself.
 			invoker.Invoke(null, value);
@@ -54,7 +53,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> is the closed
 			// generic that binary comparison nodes use. Naming it here makes the ahead-of-time
 			// compiler emit it.
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			// The two-argument Invoke keeps the path that passes both operands.
 			invoker.Invoke(null, left, right);
 
@@ -78,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// != binds to UnityEngine.Object's operator for the same static-type reason as ==.
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -97,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -116,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -135,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -154,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -173,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -192,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -210,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -229,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -248,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -266,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -285,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -304,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -322,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -341,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -360,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -378,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -397,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -416,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -434,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -453,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -472,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -490,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -509,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -528,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -547,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -566,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -585,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -603,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -622,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -641,7 +640,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -659,7 +658,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -678,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -697,7 +696,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -715,7 +714,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -734,7 +733,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -753,7 +752,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -771,7 +770,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -790,7 +789,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -809,7 +808,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -827,7 +826,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -846,7 +845,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -865,7 +864,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -883,7 +882,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -902,7 +901,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -921,7 +920,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -939,7 +938,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -958,7 +957,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -977,7 +976,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -995,7 +994,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -1014,7 +1013,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -1033,7 +1032,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -1051,7 +1050,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -1070,7 +1069,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -1090,7 +1089,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2((MethodInfo)null);
+			var invoker = new StaticFunctionInvoker_2(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162

@@ -33,12 +33,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Naming the closed generic type makes the ahead-of-time compiler emit
 			// StaticFunctionInvoker code for one Object argument and a bool result, which it
 			// cannot create later without a JIT. A default constructor argument is enough because
-			// only the type and the calls have to appear. The casts to InvokerBase make the Invoke
-			// calls bind to the methods declared on InvokerBase. One call passes the argument and
-			// one passes none, so both call paths end up in compiled code.
+			// only the type and the calls have to appear. One call passes the argument and one
+			// passes none, so both call paths end up in compiled code.
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -59,8 +58,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// result. Changing the argument types here would reference a different instantiation
 			// from the one the operator needs.
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -76,8 +75,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// read. Only the operator reference matters.
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -90,8 +89,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -101,8 +100,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -112,8 +111,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -122,8 +121,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -133,8 +132,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -144,8 +143,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -154,8 +153,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -165,8 +164,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -176,8 +175,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -186,8 +185,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -197,8 +196,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -208,8 +207,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -218,8 +217,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -229,8 +228,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -240,8 +239,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -250,8 +249,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -261,8 +260,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -272,8 +271,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -286,8 +285,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -297,8 +296,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -308,8 +307,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -318,8 +317,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -329,8 +328,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -340,8 +339,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -354,8 +353,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -365,8 +364,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -376,8 +375,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -386,8 +385,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -397,8 +396,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -408,8 +407,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -418,8 +417,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -429,8 +428,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -440,8 +439,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -450,8 +449,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -461,8 +460,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -472,8 +471,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -482,8 +481,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -493,8 +492,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -504,8 +503,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -514,8 +513,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -525,8 +524,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -536,8 +535,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -546,8 +545,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -557,8 +556,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -568,8 +567,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -578,8 +577,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -589,8 +588,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -600,8 +599,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -614,8 +613,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -625,8 +624,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -636,8 +635,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		/// <summary>
@@ -650,8 +649,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object unityObject = default;
 			var result = (bool)unityObject;
 			var invoker = new StaticFunctionInvoker<Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, unityObject);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, unityObject);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -661,8 +660,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left == right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 
 		[Preserve]
@@ -672,8 +671,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default;
 			var result = left != right;
 			var invoker = new StaticFunctionInvoker<Object, Object, bool>(default);
-			((InvokerBase)invoker).Invoke(default, left, right);
-			((InvokerBase)invoker).Invoke(default);
+			invoker.Invoke(default, left, right);
+			invoker.Invoke(default);
 		}
 	}
 }
