@@ -1,6 +1,6 @@
 using UnityEngine;
-using StaticFunctionInvoker = Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>;
-using StaticFunctionInvoker_2 = Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>;
+using TruthTestInvoker = Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, bool>;
+using ComparisonInvoker = Unity.VisualScripting.StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// ahead-of-time compiler generate that instantiation. Graph nodes that test an object
 			// for truth through the fast invoker need it to exist at run time. The null MethodInfo
 			// is enough because construction is never reached.
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			// Calling the one-argument Invoke on the closed type keeps that member's generated
 			// code as well as the type itself.
 			invoker.Invoke(null, value);
@@ -53,7 +53,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> is the closed
 			// generic that binary comparison nodes use. Naming it here makes the ahead-of-time
 			// compiler emit it.
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			// The two-argument Invoke keeps the path that passes both operands.
 			invoker.Invoke(null, left, right);
 
@@ -77,7 +77,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// != binds to UnityEngine.Object's operator for the same static-type reason as ==.
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -115,7 +115,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -153,7 +153,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -209,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -265,7 +265,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -284,7 +284,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -303,7 +303,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -321,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -377,7 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -433,7 +433,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -452,7 +452,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -471,7 +471,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -527,7 +527,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -565,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -584,7 +584,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -602,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -640,7 +640,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -658,7 +658,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -677,7 +677,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -696,7 +696,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -714,7 +714,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -733,7 +733,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -752,7 +752,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -770,7 +770,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -789,7 +789,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -808,7 +808,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -826,7 +826,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -845,7 +845,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -864,7 +864,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -882,7 +882,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -901,7 +901,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -920,7 +920,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -938,7 +938,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -957,7 +957,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -976,7 +976,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -994,7 +994,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -1013,7 +1013,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -1032,7 +1032,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -1050,7 +1050,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object value = null;
 			bool result = (bool)value;
 
-			var invoker = new StaticFunctionInvoker(null);
+			var invoker = new TruthTestInvoker(null);
 			invoker.Invoke(null, value);
 
 #pragma warning disable 162
@@ -1069,7 +1069,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left == right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
@@ -1089,7 +1089,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object right = null;
 			bool result = left != right;
 
-			var invoker = new StaticFunctionInvoker_2(null);
+			var invoker = new ComparisonInvoker(null);
 			invoker.Invoke(null, left, right);
 
 #pragma warning disable 162
